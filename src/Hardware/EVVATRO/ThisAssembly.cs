@@ -1,0 +1,6 @@
+namespace VelraTro.Hardware.EVVATRO
+{
+    class ThisAssembly
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelraTro.Model
+{
+    /// <summary>
+    /// 请求标记
+    /// </summary>
+    public interface IRequest
+    {
+    }
+}

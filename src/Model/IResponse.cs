@@ -1,0 +1,9 @@
+namespace VelraTro.Model
+{
+    /// <summary>
+    /// 响应标记
+    /// </summary>
+    public interface IResponse
+    {
+    }
+}

@@ -10,9 +10,6 @@ namespace VelraTro.Security.Hardware
     {
         public HardwareVersionAttribute(string version)
         {
-            Version = version;
         }
-
-        public string Version { get; }
     }
 }

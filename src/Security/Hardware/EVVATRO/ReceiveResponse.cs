@@ -12,7 +12,7 @@ namespace VelraTro.Security.Hardware.EVVATRO
         /// 返回码
         /// </summary>
         [JsonProperty("retCode")]
-        public int SystolicPressure { get; set; }
+        public int ReturnCode { get; set; }
         /// <summary>
         /// 错误消息提示
         /// </summary>

@@ -28,11 +28,11 @@ namespace VelraTro.Security.Hardware.EVVATRO.Controllers
             try
             {
                 await _capPublisher.PublishAsync("ReceiveHealthRealtimeByEVVATRO", request);
-                response = new ReceiveResponse() { SystolicPressure = 1, Message = "接收成功" };
+                response = new ReceiveResponse() { ReturnCode = 1, Message = "接收成功" };
             }
             catch (Exception ex)
             {
-                response = new ReceiveResponse() { SystolicPressure = -1, Message = ex.Message };
+                response = new ReceiveResponse() { ReturnCode = -1, Message = ex.Message };
             }
 
             return new JsonResult(response);

@@ -51,13 +51,12 @@ namespace VelraTro.Security.Hardware.EVVATRO
 
         private async Task<bool> ExecuteAsync<TModel>(string dataType, TModel model) where TModel : IHardwareEntity
         {
-            var servce = _provider.GetHardwareService(new DeviceModel()
+            var service = _provider.GetHardwareService(new DeviceModel()
             {
                 DeviceType = DeviceType.Health,
                 ProducerCode = Constant.ProviderName
             });
-            var val = await (Task<object>)servce.ExecuteAsync(dataType, model);
-            return val.ChangeType<bool>();
+            return (await service.ExecuteAsync(dataType, model)).ChangeType<bool>();
         }
     }
 }
